@@ -18,7 +18,7 @@ public class CarControlsTests {
 
 	[Fact]
 	public void SteerFollowsBothBranches () {
-		string[] lines = Run("0.5 1\n1 -1\n");
+		string[] lines = Run("0 0.5\n-1 -1\n");
 		Assert.Contains("steer 15 15 ", lines[0]);
 		Assert.Contains("steer -30 -30 ", lines[1]);
 	}
